@@ -72,12 +72,10 @@ namespace VersionManager
         {
             VersionsDirectoryWatcher_fileSystemWatcher.Path = ApplicationSettings.PelroliaVersionsPath;
             // Only the Changed event is handled, so creations, deletions and renames reach the
-            // handler only as Changed events on their parent folder. LastAccess means merely
-            // reading files can also raise it.
+            // handler only as Changed events on their parent folder.
             VersionsDirectoryWatcher_fileSystemWatcher.NotifyFilter = NotifyFilters.FileName
                                                                     | NotifyFilters.DirectoryName
-                                                                    | NotifyFilters.LastWrite
-                                                                    | NotifyFilters.LastAccess;
+                                                                    | NotifyFilters.LastWrite;
             // An empty filter watches all files.
             VersionsDirectoryWatcher_fileSystemWatcher.Filter = "";
             VersionsDirectoryWatcher_fileSystemWatcher.EnableRaisingEvents = true;
