@@ -120,7 +120,7 @@ namespace VersionManager
                 string creationDate = string.Format("{0:dd/MM/yy    (H:mm:ss)}", dirCreationDate);
 
                 // Add directory to the table
-                this.Versions_dataGridView.Rows.Add(0, Path.GetFileName(directory), directory, creationDate);
+                this.Versions_dataGridView.Rows.Add(false, Path.GetFileName(directory), directory, creationDate);
 
                 // Change grid view cell text as link
                 var cell = this.Versions_dataGridView.Columns["DirectoryName"] as DataGridViewLinkColumn;
