@@ -88,20 +88,29 @@ namespace VersionManager.Tests
                 File.Copy(Ui.UninstallerPath, Path.Combine(withUninstaller, "uninstall.exe"));
                 string empty = root.AddVersion("Cinimini", "2.0");
                 string withFiles = root.AddVersion("Fruitloop", "3.0", "Scripts/run.sh");
+                string leftUnchecked = root.AddVersion("Nesquik", "4.0");
                 Ui.Run(() =>
                 {
                     MainForm form = Ui.ShowMainForm();
                     using (Ui.Answer(ChangesCaption, Ui.ClickOk))
                     {
-                        Ui.Find<Button>(form, "SelectUnselectAll_button").PerformClick();
+                        // A checked box leaves true in its cell, as the grid commits a click on it.
+                        foreach (DataGridViewRow row in Ui.Find<DataGridView>(form, "Versions_dataGridView").Rows)
+                        {
+                            if ((string)row.Cells["DirectoryPath"].Value != leftUnchecked)
+                            {
+                                row.Cells[0].Value = true;
+                            }
+                        }
                         Ui.Find<Button>(form, "Uninstall_button").PerformClick();
 
-                        Ui.WaitFor(() => !Directory.Exists(withUninstaller) && Ui.ListedPaths(form).Count == 1, "the uninstalled version to go");
+                        Ui.WaitFor(() => !Directory.Exists(withUninstaller) && Ui.ListedPaths(form).Count == 2, "the uninstalled version to go");
                     }
 
                     Assert.False(Directory.Exists(empty));
                     Assert.True(File.Exists(Path.Combine(withFiles, "Scripts", "run.sh")));
-                    Assert.Equal(new[] { withFiles }, Ui.ListedPaths(form));
+                    Assert.True(Directory.Exists(leftUnchecked));
+                    Assert.Equal(new[] { withFiles, leftUnchecked }.OrderBy(path => path), Ui.ListedPaths(form).OrderBy(path => path));
                 });
             }
         }
