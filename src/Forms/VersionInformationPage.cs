@@ -64,8 +64,14 @@ namespace VersionManager.Forms
         {
             if (Directory.Exists(versionPath))
             {
-                // The info file is read first, so a throw there leaves all three tables empty.
-                FillVersionInfo();
+                // A missing or unreadable info file leaves the labels' designer text; the tables are
+                // still filled.
+                try
+                {
+                    FillVersionInfo();
+                }
+                catch
+                { }
                 FillImagesTable();
                 FillScriptsTable();
                 FillPackagesTable();
@@ -83,8 +89,7 @@ namespace VersionManager.Forms
             string versionInfoFile = Path.Combine(versionPath, VersionInfoFileNameString);
             string line = string.Empty;
             int indexOfColumn = -1;
-            // A missing info file throws here. This method does not catch it, so the exception
-            // leaves the constructor and the file tables are never filled.
+            // A missing info file throws here; RetrieveInformation catches it.
             using (StreamReader sr = new StreamReader(versionInfoFile))
             {
                 while ((line = sr.ReadLine()) != null)

@@ -88,6 +88,23 @@ namespace VersionManager.Tests
         }
 
         [Fact]
+        public void VersionLink_OfAFolderWithoutVersionInfo_StillListsItsFiles()
+        {
+            using (var root = new VersionsRoot())
+            {
+                root.AddVersion("Honeynut", "1.0", "Images/a.bin");
+                Ui.Run(() =>
+                {
+                    MainForm form = Ui.ShowMainForm();
+                    Ui.ClickCell(Ui.Find<DataGridView>(form, "Versions_dataGridView"), 1, 0);
+                    Ui.WaitFor(() => Ui.OpenForm(PageTitle) != null, "the information page");
+
+                    Assert.Equal("a.bin", Row(Ui.OpenForm(PageTitle), "VersionImages_dataGridView", 0)[0]);
+                });
+            }
+        }
+
+        [Fact]
         public void FileLink_OpensTheFile()
         {
             using (var root = new VersionsRoot())
