@@ -315,12 +315,14 @@ namespace VersionManager
                     // Start the process.
                     process.Start();
 
-                    // Wait for some time to allow the background process open 
-                    // the uninstallation window.
-                    process.WaitForExit(2000);
+                    // Wait for the uninstall process to end.
+                    process.WaitForExit();
 
-                    // Cleanup leftovers folder after uninstall process.
-                    UninstallCleanup(fileName);
+                    // Cleanup leftovers folder after a successful uninstall process.
+                    if (process.ExitCode == 0)
+                    {
+                        UninstallCleanup(fileName);
+                    }
 
                     // Update table with updated data.
                     UpdateData();

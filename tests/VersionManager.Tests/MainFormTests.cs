@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,6 +113,31 @@ namespace VersionManager.Tests
                     Assert.True(File.Exists(Path.Combine(withFiles, "Scripts", "run.sh")));
                     Assert.True(Directory.Exists(leftUnchecked));
                     Assert.Equal(new[] { withFiles, leftUnchecked }.OrderBy(path => path), Ui.ListedPaths(form).OrderBy(path => path));
+                });
+            }
+        }
+
+        [Fact]
+        public void Uninstall_ThatFailsAfterTwoSeconds_KeepsTheFolder()
+        {
+            using (var root = new VersionsRoot())
+            {
+                string version = root.AddVersion("Honeynut", "1.0");
+                string uninstaller = Path.Combine(version, "uninstall.exe");
+                File.WriteAllText(uninstaller, "#!/bin/sh\nsleep 3\ntouch \"$0.done\"\nexit 1\n");
+                Process.Start("chmod", "+x \"" + uninstaller + "\"").WaitForExit();
+                Ui.Run(() =>
+                {
+                    MainForm form = Ui.ShowMainForm();
+                    using (Ui.Answer(ChangesCaption, Ui.ClickOk))
+                    {
+                        Ui.Find<Button>(form, "SelectUnselectAll_button").PerformClick();
+                        Ui.Find<Button>(form, "Uninstall_button").PerformClick();
+                        Ui.WaitFor(() => File.Exists(uninstaller + ".done"), "the uninstaller to end");
+                        Thread.Sleep(1000);
+                    }
+
+                    Assert.True(Directory.Exists(version));
                 });
             }
         }
