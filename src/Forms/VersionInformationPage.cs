@@ -225,7 +225,7 @@ namespace VersionManager.Forms
                 scriptsWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets.Add(Type.Missing, Type.Missing, 1, Type.Missing);
                 packagesWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets.Add(Type.Missing, Type.Missing, 1, Type.Missing);
                 
-                SaveToExcel_saveFileDialog.Filter = "Excel files (*.xlsx)|*.xlsx|All files (*.*)|*.*";
+                SaveToExcel_saveFileDialog.Filter = "Excel files (*.xls)|*.xls|All files (*.*)|*.*";
                 // FilterIndex is 1-based, so 2 preselects "All files (*.*)".
                 SaveToExcel_saveFileDialog.FilterIndex = 2;
                 // The default name uses the last folder of the path, so a version folder named R5
@@ -254,8 +254,10 @@ namespace VersionManager.Forms
                     //Finish.
                     string messageBoxText = "Version's information was exported successfully." + Environment.NewLine +
                         "Excel file is located in" + Environment.NewLine;
-                    // This is the path shown to the user in the success box.
-                    string excelFilePath = Path.GetFullPath(SaveToExcel_saveFileDialog.FileName) + ".xls";
+                    // This is the path shown to the user in the success box; SaveAs adds ".xls" only
+                    // to a name without an extension.
+                    string excelFilePath = Path.GetFullPath(SaveToExcel_saveFileDialog.FileName);
+                    excelFilePath += Path.HasExtension(excelFilePath) ? "" : ".xls";
                     
                     CustomizeMessageBox customMsgBox = new CustomizeMessageBox(messageBoxText, "Export Success", excelFilePath);
                     customMsgBox.ShowCustomizeMessageBox();

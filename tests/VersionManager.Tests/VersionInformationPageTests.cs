@@ -28,10 +28,14 @@ namespace VersionManager.Tests
         }
 
         /// <summary> Answers the save dialog with the file name given, after noting the name it offered. </summary>
-        private static IDisposable AnswerSaveAs(string fileName, Action<string> offeredName)
+        private static IDisposable AnswerSaveAs(string fileName, Action<string> offeredName, bool excelFileType = false)
         {
             return Ui.Answer("Save As", dialog =>
             {
+                if (excelFileType)
+                {
+                    Ui.Controls(dialog).OfType<ComboBox>().Single(box => box.Text == "All files (*.*)").SelectedIndex = 0;
+                }
                 ComboBox name = Ui.Controls(dialog).OfType<ComboBox>().First(box => box.Text.StartsWith("Version Info"));
                 offeredName(name.Text);
                 name.Text = fileName;
@@ -165,6 +169,30 @@ namespace VersionManager.Tests
                     Assert.Equal("a.bin", workbook.GetSheet("Images").GetRow(1).GetCell(0).StringCellValue);
                     Assert.Equal("p.zip", workbook.GetSheet("Packages").GetRow(1).GetCell(0).StringCellValue);
                 }
+            }
+        }
+
+        [Fact]
+        public void ExportToExcel_WithTheExcelFileType_WritesAnXlsFile()
+        {
+            using (var root = new VersionsRoot())
+            {
+                string version = AddVersionWithFiles(root);
+                string fileName = Path.Combine(root.Path, "Exported");
+                Ui.Run(() =>
+                {
+                    var page = new VersionInformationPage(version);
+                    page.Show();
+                    bool answered = false;
+                    using (AnswerSaveAs(fileName, name => { }, excelFileType: true))
+                    using (Ui.Answer("Export Success", box => { answered = true; Ui.ClickOk(box); }))
+                    {
+                        Ui.Find<Button>(page, "ExportToExcel_button").PerformClick();
+                        Ui.WaitFor(() => answered, "the success box");
+                    }
+                });
+
+                Assert.Equal(new[] { fileName + ".xls" }, Directory.GetFiles(root.Path));
             }
         }
 
