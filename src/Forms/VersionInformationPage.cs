@@ -212,7 +212,7 @@ namespace VersionManager.Forms
         {
             //Get a new workbook.
             var excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-            Microsoft.Office.Interop.Excel.Workbook workbook;
+            Microsoft.Office.Interop.Excel.Workbook workbook = null;
             Microsoft.Office.Interop.Excel.Worksheet imagesWorksheet;
             Microsoft.Office.Interop.Excel.Worksheet scriptsWorksheet;
             Microsoft.Office.Interop.Excel.Worksheet packagesWorksheet;
@@ -276,9 +276,17 @@ namespace VersionManager.Forms
                 // dialog does not lead to a save.
                 if (excelApp != null)
                 {
+                    // Closed unsaved, so Quit does not wait on a save prompt; the collection releases
+                    // the COM objects, so the Excel process can end.
+                    if (workbook != null)
+                    {
+                        workbook.Close(false, misValue, misValue);
+                    }
                     excelApp.Quit();
                     workbook = null;
                     excelApp = null;
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                 }
             }
         }

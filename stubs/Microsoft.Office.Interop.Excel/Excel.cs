@@ -51,6 +51,11 @@ namespace Microsoft.Office.Interop.Excel
 
         public Sheets Worksheets { get; }
 
+        /// <summary> The workbook lives only in memory, so closing it unsaved leaves nothing to release. </summary>
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        {
+        }
+
         /// <summary> Writes the workbook as .xls; a name without an extension gets ".xls", as Excel gives it for this format. </summary>
         public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended,
             object CreateBackup, XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru, object TextCodepage,
