@@ -81,6 +81,7 @@ namespace VersionManager.Classes
                 {       
                     // Parameters to help find our version manager's path
                     var pcToolsInstallerDirectory = (string)key.GetValue(InstallDirectoryString);
+                    key.Close();
                     // Two GetParent calls climb two levels above the registry InstallDir, e.g.
                     // C:\X\Y\PcTools gives C:\X. If InstallDir is missing, GetParent throws on
                     // null, so the default is used.
