@@ -174,8 +174,8 @@ namespace VersionManager
 
         /// <summary>
         /// Checked folders with uninstall.exe are run; folders without it are deleted only when no
-        /// file exists anywhere beneath them; others are left alone. Any exception ends the pass
-        /// silently.
+        /// file exists anywhere beneath them; others are left alone. A folder that cannot be read or
+        /// deleted is passed over silently; any other exception ends the pass silently.
         /// </summary>
         private void UninstallProducts()
         {
@@ -201,18 +201,25 @@ namespace VersionManager
                 // Run all uninstall elements.
                 foreach(var selectedDirectory in selectedUninstallDirectories)
                 {
-                    string uninstallPath = Path.Combine(selectedDirectory, "uninstall.exe");
+                    try
+                    {
+                        string uninstallPath = Path.Combine(selectedDirectory, "uninstall.exe");
 
-                    if(File.Exists(uninstallPath))
-                    {
-                        uninstallPaths.Add(uninstallPath);
+                        if(File.Exists(uninstallPath))
+                        {
+                            uninstallPaths.Add(uninstallPath);
+                        }
+                        // Erase directory if uninstall.exe is not found and the directory is empty.
+                        else if(Directory.GetFiles(selectedDirectory, "*.*", SearchOption.AllDirectories).Length == 0)
+                        {
+                            // Only the directory part of this path is used; this includes the
+                            // one-second pause on the UI thread.
+                            UninstallCleanup(uninstallPath);
+                        }
                     }
-                    // Erase directory if uninstall.exe is not found and the directory is empty.
-                    else if(Directory.GetFiles(selectedDirectory, "*.*", SearchOption.AllDirectories).Length == 0)
+                    catch (Exception ex)
                     {
-                        // Only the directory part of this path is used; this includes the
-                        // one-second pause on the UI thread.
-                        UninstallCleanup(uninstallPath);
+
                     }
                 }
 
@@ -298,8 +305,8 @@ namespace VersionManager
         /// </summary>
         public void UninstallSilentAndExecuteAsAdmin(string fileName)
         {
-            // If the elevation prompt is declined, Start throws, so neither cleanup nor refresh
-            // runs.
+            // If the elevation prompt is declined, Start throws, so cleanup does not run; the catch
+            // tells the user and refreshes the table.
             try
             {
                 // Create a new process object.
@@ -330,7 +337,12 @@ namespace VersionManager
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show("There were issues performing the uninstall process." + Environment.NewLine +
+                                "Make sure to \"Run as administrator\" ",
+                                "Uninstallation issue",
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Warning);
+                UpdateData();
             }
         }
 
