@@ -39,7 +39,7 @@ namespace VersionManager
         /// <summary>
         /// Starts false, so the first Select/Unselect All click checks every row.
         /// </summary>
-        private bool SelecteAll { get; set; }
+        private bool SelectAll { get; set; }
 
         #endregion
 
@@ -65,7 +65,7 @@ namespace VersionManager
             SearchPath_textBox.Text = ApplicationSettings.PelroliaVersionsPath;
             ProductsNames_label.Text = string.Join(", ", appSettings.ChipsNamesList.ToArray());
             SetDirectoryWatcher();
-            SelecteAll = false;
+            SelectAll = false;
         }
 
         private void SetDirectoryWatcher()
@@ -123,11 +123,11 @@ namespace VersionManager
                 this.Versions_dataGridView.Rows.Add(false, Path.GetFileName(directory), directory, creationDate);
 
                 // Change grid view cell text as link
-                var cell = this.Versions_dataGridView.Columns["DirectoryName"] as DataGridViewLinkColumn;
+                var column = this.Versions_dataGridView.Columns["DirectoryName"] as DataGridViewLinkColumn;
                 // These are column-level properties, so repeating them per row gives the same
                 // result; per-row tooltip text comes from CellFormatting.
-                cell.LinkColor = Color.DimGray;
-                cell.ToolTipText = AdditionalInformationTooltipString;
+                column.LinkColor = Color.DimGray;
+                column.ToolTipText = AdditionalInformationTooltipString;
             }
         }
 
@@ -373,12 +373,12 @@ namespace VersionManager
         {
             // Toggles a flag instead of reading the grid, so after manual edits a click may set
             // every row to a state some already have.
-            SelecteAll = !SelecteAll;
+            SelectAll = !SelectAll;
 
             for (int i = 0; i < Versions_dataGridView.Rows.Count; i++)
             {
                 // SetValues with one value sets only the first cell, the checkbox.
-                Versions_dataGridView.Rows[i].SetValues(new object[] { SelecteAll });
+                Versions_dataGridView.Rows[i].SetValues(new object[] { SelectAll });
             }
         }
 
