@@ -203,7 +203,7 @@ namespace VersionManager
                 {
                     try
                     {
-                        string uninstallPath = Path.Combine(selectedDirectory, "uninstall.exe");
+                        string uninstallPath = Path.Combine(selectedDirectory, ApplicationSettings.ProductUninstallExecutableName);
 
                         if(File.Exists(uninstallPath))
                         {
