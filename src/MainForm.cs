@@ -63,7 +63,7 @@ namespace VersionManager
         private void AdditionalInitialization()
         {
             SearchPath_textBox.Text = ApplicationSettings.PelroliaVersionsPath;
-            ProductsNames_label.Text = string.Join(", ", appSettings.ChipsNamesList.ToArray());
+            ProductsNames_label.Text = string.Join(", ", appSettings.ChipsNamesList);
             SetDirectoryWatcher();
             SelectAll = false;
         }
@@ -192,7 +192,7 @@ namespace VersionManager
                 for (int i = 0; i < this.Versions_dataGridView.Rows.Count; i++)
                 {
                     // FormattedValue reads an unset cell as false via the column's NullValue.
-                    if((bool)(Versions_dataGridView.Rows[i].Cells[0] as DataGridViewCheckBoxCell).FormattedValue)
+                    if((bool)Versions_dataGridView.Rows[i].Cells[0].FormattedValue)
                     {
                         selectedUninstallDirectories.Add(Versions_dataGridView.Rows[i].Cells["DirectoryPath"].Value.ToString());
                     }

@@ -70,8 +70,7 @@ namespace VersionManager.Classes
             var versionManagerPath = String.Empty;
             try
             {
-                var pcToolsPath = PelroliaRegistryPath;
-                pcToolsPath = Path.Combine(pcToolsPath, PcToolsString);
+                var pcToolsPath = Path.Combine(PelroliaRegistryPath, PcToolsString);
 
                 // Opening the registry: Connects to Software/Pelrolia Semiconductor/PcTools to find installer directory
                 var key = Registry.CurrentUser.OpenSubKey(pcToolsPath);

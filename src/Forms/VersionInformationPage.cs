@@ -294,7 +294,7 @@ namespace VersionManager.Forms
         private void FormatExcelWorksheetHeader(ref Microsoft.Office.Interop.Excel.Worksheet worksheet)
         {
             // The range is fixed at A1:D1, which matches the four header names each caller passes.
-            Microsoft.Office.Interop.Excel.Range r = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range("A1", "D1");
+            Microsoft.Office.Interop.Excel.Range r = worksheet.get_Range("A1", "D1");
             r.EntireRow.Font.Size = 13;
             r.EntireRow.Font.Bold = true;
             // ToOle converts to the OLE color value that Interior.Color takes.
@@ -321,7 +321,7 @@ namespace VersionManager.Forms
             };
 
             AddFilesToWorksheet(ref imagesWorksheet, imageColumnNames, VersionImages_dataGridView);
-            (imagesWorksheet).Name = ImagesDirectoryNameString;
+            imagesWorksheet.Name = ImagesDirectoryNameString;
         }
 
         private void AddScriptsToWorksheet(ref Microsoft.Office.Interop.Excel.Worksheet scriptsWorksheet)
@@ -335,7 +335,7 @@ namespace VersionManager.Forms
             };
 
             AddFilesToWorksheet(ref scriptsWorksheet, scriptsColumnNames, VersionsScripts_dataGridView);
-            (scriptsWorksheet).Name = ScriptsDirectoryNameString;
+            scriptsWorksheet.Name = ScriptsDirectoryNameString;
         }
 
         private void AddPackagesToWorksheet(ref Microsoft.Office.Interop.Excel.Worksheet packagesWorksheet)
@@ -349,7 +349,7 @@ namespace VersionManager.Forms
             };
 
             AddFilesToWorksheet(ref packagesWorksheet, packagesColumnsNames, Packages_dataGridView);
-            (packagesWorksheet).Name = PackagesDirectoryNameString;
+            packagesWorksheet.Name = PackagesDirectoryNameString;
         }
 
         private void AddFilesToWorksheet(ref Microsoft.Office.Interop.Excel.Worksheet worksheet, List<string> headerNames, DataGridView dgv)
@@ -372,7 +372,6 @@ namespace VersionManager.Forms
             // The result is used as the last row of the autofit range. With 3 rows and 4 columns
             // it gives (3+1)*(4+1) = 20, so A1:D20.
             int excelCellsCount = ((dgv.RowCount + 1) * (dgv.ColumnCount + 1));
-            worksheet.get_Range("A1", "D" + excelCellsCount.ToString()).Columns.AutoFit();
             worksheet.get_Range("A1", "D" + excelCellsCount.ToString()).Columns.AutoFit();
         }
 
