@@ -268,17 +268,25 @@ namespace VersionManager
             {
                 // Exceptions thrown inside the tasks never reach this catch; only launch failures
                 // do.
-                MessageBox.Show("There were issues performing the uninstall process." + Environment.NewLine +
-                                "Make sure to \"Run as administrator\" ",
-                                "Uninstallation issue",
-                                MessageBoxButtons.OK,
-                                MessageBoxIcon.Warning);
+                ShowUninstallationIssue();
             }
             finally
             {
                 // Signal that the method has completed.
                 uninstallProcessCompleted.Set();
             }
+        }
+
+        /// <summary>
+        /// Warn that an uninstall could not be performed.
+        /// </summary>
+        private void ShowUninstallationIssue()
+        {
+            MessageBox.Show("There were issues performing the uninstall process." + Environment.NewLine +
+                            "Make sure to \"Run as administrator\" ",
+                            "Uninstallation issue",
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
         }
 
         /// <summary>
@@ -337,11 +345,7 @@ namespace VersionManager
             }
             catch (Exception ex)
             {
-                MessageBox.Show("There were issues performing the uninstall process." + Environment.NewLine +
-                                "Make sure to \"Run as administrator\" ",
-                                "Uninstallation issue",
-                                MessageBoxButtons.OK,
-                                MessageBoxIcon.Warning);
+                ShowUninstallationIssue();
                 UpdateData();
             }
         }
